@@ -58,6 +58,7 @@ namespace VP700_PrintMonitor {
             tb_pw.Name = "tb_pw";
             tb_pw.Size = new System.Drawing.Size(86, 20);
             tb_pw.TabIndex = 1;
+            tb_pw.UseSystemPasswordChar = true;
             btn_save.Location = new System.Drawing.Point(12, 50);
             btn_save.Name = "btn_save";
             btn_save.Size = new System.Drawing.Size(86, 32);

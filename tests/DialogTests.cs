@@ -44,4 +44,11 @@ public class DialogTests {
         TypeAndClick(dialog, box, stored + "changed", "btn_cancel");
         Assert.Equal(stored, Shown(dialog, box));
     }
+
+    [Fact]
+    public void AdminPasswordIsMaskedInTheBox() {
+        using (Form form = Open(typeof(AdminPasswortFrm))) {
+            Assert.True(((TextBox)form.Controls["tb_pw"]).UseSystemPasswordChar);
+        }
+    }
 }
